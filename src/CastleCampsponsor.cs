@@ -147,4 +147,36 @@ namespace ProtoFiles
 		ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 			{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CampInfo")]
+	public class CampInfo : global::ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension extensionObject;
+		ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PersonalCampWarInfo")]
+	public class PersonalCampWarInfo : global::ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension extensionObject;
+		ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MultiKillRankInfo")]
+	public class MultiKillRankInfo : global::ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension extensionObject;
+		ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CampReportInfo")]
+	public class CampReportInfo : global::ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension extensionObject;
+		ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
 }

@@ -70,4 +70,12 @@ namespace ProtoFiles
 		ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 			{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RewardInfo")]
+	public class RewardInfo : global::ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension extensionObject;
+		ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
 }

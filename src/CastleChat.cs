@@ -85,4 +85,12 @@ namespace ProtoFiles
 		ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 			{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"HPChatMsg")]
+	public class HPChatMsg : global::ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension extensionObject;
+		ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
 }

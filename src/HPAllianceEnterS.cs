@@ -18,10 +18,10 @@ namespace ProtoFiles
 		/// Optional with a null default, so it is omitted when null and stays null when the field
 		/// is absent; check it before use.
 		/// </summary>
-		private AllianceMember _MyInfo = null;
+		private AllianceInfo _MyInfo = null;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"MyInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public AllianceMember MyInfo
+		public AllianceInfo MyInfo
 		{
 			get { return _MyInfo; }
 			set { _MyInfo = value; }

@@ -35,4 +35,13 @@ namespace ProtoFiles
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
+    [global::ProtoBuf.ProtoContract(Name = @"HPAllianceTeamUnit")]
+    [Serializable]
+    public class HPAllianceTeamUnit : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
 }

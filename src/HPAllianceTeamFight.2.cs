@@ -631,4 +631,32 @@ namespace ProtoFiles
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
+
+	[ProtoContract(Name=@"FightGroup")]
+	public enum FightGroup
+	{
+		[ProtoEnum(Name=@"GROUP_32", Value=1)]
+		GROUP_32 = 1,
+	}
+
+	[ProtoContract(Name=@"AllianceBattleState")]
+	public enum AllianceBattleState
+	{
+	}
+
+	[Serializable, ProtoContract(Name=@"AllianceItemInfo")]
+	public class AllianceItemInfo : IExtensible
+	{
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[Serializable, ProtoContract(Name=@"BattleInfo")]
+	public class BattleInfo : IExtensible
+	{
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
 }

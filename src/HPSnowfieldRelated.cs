@@ -166,4 +166,13 @@ namespace ProtoFiles {
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
             => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
+
+    [Serializable, ProtoContract(Name=@"SnowfieldCell")]
+    public class SnowfieldCell : IExtensible
+    {
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
 }

@@ -515,6 +515,14 @@ namespace ProtoFiles
       => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
 
+  [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"HPRankGiftItem")]
+  public partial class HPRankGiftItem : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+
   /// <summary>
   /// No member has the value 0, so default(AFUnitState) and a zero-initialized field hold a value
   /// outside the named set. Members travel as their numbers, so 1, 2 and 3 must keep matching the
