@@ -21,7 +21,7 @@ namespace ProtoFiles
 
 		/// <summary>
 		/// An enum with TwosComplement is sent as its integer value; a value unknown to AFUnitState
-		/// may fail to deserialize.
+		/// reads back as that number.
 		/// </summary>
 		private AFUnitState _State;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"State", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -47,8 +47,8 @@ namespace ProtoFiles
 		}
 
 		/// <summary>
-		/// Required strings: protobuf-net cannot write a required field that is null, so both names
-		/// must be set before serializing.
+		/// Required strings: protobuf-net leaves a null required field off the wire without an error,
+		/// so both names must be set before serializing.
 		/// </summary>
 		private string _LeftName;
 		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"LeftName", DataFormat = global::ProtoBuf.DataFormat.Default)]

@@ -37,7 +37,7 @@ namespace ProtoFiles
 		
 		/// <summary>
 		/// Required, yet it starts out null. Serializing before it is assigned makes protobuf-net
-		/// throw rather than omit the field.
+		/// omit the field; it does not throw.
 		/// </summary>
 		private PersonalCampWarInfo _PersonalState;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"PersonalState", DataFormat = global::ProtoBuf.DataFormat.Default)]

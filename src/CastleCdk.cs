@@ -14,7 +14,7 @@ namespace ProtoFiles
 		
 		/// <summary>
 		/// Required string starting as null. It must be set before serializing, or protobuf-net
-		/// throws.
+		/// leaves it off the wire.
 		/// </summary>
 		private string _cdkey;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"cdkey", DataFormat = global::ProtoBuf.DataFormat.Default)]

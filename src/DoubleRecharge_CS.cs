@@ -122,7 +122,7 @@ namespace ProtoFiles
   }
 
   /// <summary>
-  /// Single required field, so a reply without tag 1 fails to deserialize.
+  /// Single required field; a reply without tag 1 still reads, with LeftTimes 0.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"HPHolidayTreasureRet")]
   public class HPHolidayTreasureRet : global::ProtoBuf.IExtensible

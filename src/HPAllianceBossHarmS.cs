@@ -7,7 +7,7 @@ namespace ProtoFiles
 	public class HPAllianceBossHarmS : global::ProtoBuf.IExtensible
 	{
 		/// <summary>
-		/// Required, so a message without this field fails to deserialize instead of yielding zero.
+		/// Required, but not checked on read: a message without this field yields zero.
 		/// </summary>
 		private int _Value;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"Value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

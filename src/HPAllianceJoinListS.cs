@@ -22,7 +22,7 @@ namespace ProtoFiles
 		private bool _ShowTag;
 		/// <summary>
 		/// Required in protobuf-net: the value is always written, even when false, and a message
-		/// missing this field fails to deserialize.
+		/// missing this field reads it as false.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"ShowTag", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public bool ShowTag

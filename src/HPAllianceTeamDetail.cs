@@ -8,7 +8,7 @@ namespace ProtoFiles
 	public class HPAllianceTeamDetail : global::ProtoBuf.IExtensible
 	{
 		/// <summary>
-		/// Required; a request without it fails to deserialize.
+		/// Required; a request without it reads as 0.
 		/// </summary>
 		private int _AllianceId;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"AllianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

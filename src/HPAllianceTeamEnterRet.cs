@@ -21,7 +21,7 @@ namespace ProtoFiles
 		}
   
 		/// <summary>
-		/// Required, so it is always sent even when zero, and a reply without it is rejected.
+		/// Required, so it is always sent even when zero, and a reply without it reads as zero.
 		/// </summary>
 		private int _SelfTeamIndex;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"SelfTeamIndex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

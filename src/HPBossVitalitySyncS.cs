@@ -12,8 +12,8 @@ namespace ProtoFiles
 	public class HPBossVitalitySyncS : global::ProtoBuf.IExtensible
 	{
 		/// <summary>
-		/// Both fields are required, so every sync carries both values and a partial message is
-		/// rejected on read.
+		/// Both fields are required, so every sync carries both values and a value missing from a
+		/// partial message reads as 0.
 		/// </summary>
 		private int _CurBossVitality;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"CurBossVitality", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

@@ -2,8 +2,8 @@ using System;
 using ProtoBuf;
 namespace ProtoFiles {
     /// <summary>
-    /// Lucky-draw state; all five fields are required, so a reader fails on any message missing one
-    /// of them.
+    /// Lucky-draw state; all five fields are required, so each is written even when 0; a message
+    /// missing one reads it as 0.
     /// </summary>
     [Serializable, ProtoContract(Name=@"HPCommendationTribe")]
     public class HPCommendationTribe : IExtensible

@@ -236,7 +236,7 @@ namespace ProtoFiles {
         private int _rouletteLeftTimes;
         private int _needGold;
         /// <summary>
-        /// Required nested message: serializing with this left null throws.
+        /// Required nested message: serializing with this left null leaves it off the wire.
         /// </summary>
         [ProtoMember(1, IsRequired = true, Name=@"awardsCfg", DataFormat = DataFormat.Default)]
         public AwardsCfg awardsCfg

@@ -4,8 +4,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 namespace ProtoFiles {
     /// <summary>
-    /// Reply to a snowfield exchange; its single required flag must be present on the wire or
-    /// protobuf-net rejects the message when reading.
+    /// Reply to a snowfield exchange; its single required flag is always written, and a message
+    /// without it reads as false.
     /// </summary>
     [Serializable, ProtoContract(Name=@"HPSnowfieldExchangeRet")]
     public class HPSnowfieldExchangeRet : IExtensible
@@ -63,8 +63,8 @@ namespace ProtoFiles {
         private int _mode = (int)0;
 
         /// <summary>
-        /// Required message field: serializing with this left null throws, so the reply must always
-        /// carry a cell.
+        /// Required message field: serializing with this left null leaves it off the wire, so the reply
+        /// must always carry a cell.
         /// </summary>
         [ProtoMember(1, IsRequired = true, Name=@"snowfieldCell", DataFormat = DataFormat.Default)]
         public SnowfieldCell snowfieldCell

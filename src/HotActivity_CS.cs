@@ -17,8 +17,8 @@ namespace ProtoFiles
   public class OpenActivity : global::ProtoBuf.IExtensible
   {
     /// <summary>
-    /// Both fields are required, so protobuf-net throws while deserializing if either tag is
-    /// absent; a zero on the wire is still sent and read as zero.
+    /// Both fields are required, so a zero is still sent and read as zero; protobuf-net does
+    /// not check them, so an absent tag also reads as zero.
     /// </summary>
     private int _ActivityId;
     private int _StageId;

@@ -26,7 +26,7 @@ namespace ProtoFiles {
         set { _BetStage = value; }
       }
       /// <summary>
-      /// Required with no default; a null bet target fails serialization.
+      /// Required with no default; a null bet target is left off the wire.
       /// </summary>
       [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"BetPlayer", DataFormat = global::ProtoBuf.DataFormat.Default)]
       public string BetPlayer

@@ -8,8 +8,8 @@ namespace ProtoFiles {
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"OPCSBattleFetchBetAwardRet")]
   public class OPCSBattleFetchBetAwardRet : global::ProtoBuf.IExtensible {
     /// <summary>
-    /// No initializer and required, so a null string here will fail serialization rather than be
-    /// skipped.
+    /// No initializer and required, yet a null string here is skipped on write rather than
+    /// refused.
     /// </summary>
     private string _PlayerIdentify;
       private int _BattleId;

@@ -7,7 +7,7 @@ namespace ProtoFiles {
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"OPCSBattleNotifyBetAwardState")]
   public class OPCSBattleNotifyBetAwardState : global::ProtoBuf.IExtensible {
     /// <summary>
-    /// Required with no default, so it must be set before sending or serialization fails.
+    /// Required with no default, so it must be set before sending; a null is left off the wire.
     /// </summary>
     private string _PlayerIdentify;
       private int _BattleId;

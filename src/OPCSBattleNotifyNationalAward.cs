@@ -17,7 +17,7 @@ namespace ProtoFiles {
         set { _BattleId = value; }
       }
       /// <summary>
-      /// Required string without default; leaving it null makes serialization fail.
+      /// Required string without default; leaving it null leaves it off the wire.
       /// </summary>
       [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"ChampionIdentify", DataFormat = global::ProtoBuf.DataFormat.Default)]
       public string ChampionIdentify

@@ -2,15 +2,15 @@ namespace ProtoFiles {
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"OPCSBattleStateRet")]
   public partial class OPCSBattleStateRet : global::ProtoBuf.IExtensible {
     /// <summary>
-    /// Message the server sends with the battle event's state. Field 1 and field 3 are required:
-    /// protobuf-net throws on serialize if PlayerIdentify is null, and on deserialize if either tag
-    /// is absent from the stream.
+    /// Message the server sends with the battle event's state. Field 1 and field 3 are required,
+    /// but protobuf-net does not enforce them: a null PlayerIdentify is left out on serialize, and
+    /// an absent tag reads as null or 0.
     /// </summary>
     public OPCSBattleStateRet() {}
     
     /// <summary>
-    /// No initializer, so a freshly constructed instance has a null PlayerIdentify and cannot be
-    /// serialized until it is set.
+    /// No initializer, so a freshly constructed instance has a null PlayerIdentify, which is not
+    /// written until it is set.
     /// </summary>
     private string _PlayerIdentify;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"PlayerIdentify", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -98,7 +98,7 @@ namespace ProtoFiles {
         set { _BattleId = value; }
       }
       /// <summary>
-      /// A required bool is always written, even when false, so deserialization fails if a sender
+      /// A required bool is always written, even when false, and reads as false if a sender
       /// omits it.
       /// </summary>
       private bool _SignUp;
@@ -266,8 +266,8 @@ namespace ProtoFiles {
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"OPCSBattleRequestWorshipRet")]
   public partial class OPCSBattleRequestWorshipRet : global::ProtoBuf.IExtensible {
     /// <summary>
-    /// Reply carrying three required int states. All three must be present on the wire or
-    /// deserialization throws.
+    /// Reply carrying three required int states. All three are always written, and one
+    /// absent from the wire reads as 0.
     /// </summary>
     public OPCSBattleRequestWorshipRet() {}
     
@@ -480,7 +480,7 @@ namespace ProtoFiles {
     public OPCSBattleRequestAwardInfoRet() {}
     
     /// <summary>
-    /// Required in the reply; it has no initializer, so leaving it null makes serialization throw.
+    /// Required in the reply; it has no initializer, so a null left here is not written.
     /// </summary>
     private string _PlayerIdentify;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"PlayerIdentify", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -548,8 +548,8 @@ namespace ProtoFiles {
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"BetAward")]
     public partial class BetAward : global::ProtoBuf.IExtensible {
       /// <summary>
-      /// One betting award entry. VsPlayer is a required sub-message, so a null reference makes
-      /// serialization throw.
+      /// One betting award entry. VsPlayer is a required sub-message, yet a null reference is
+      /// left off the wire.
       /// </summary>
       public BetAward() {}
       

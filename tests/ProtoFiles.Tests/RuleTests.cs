@@ -72,7 +72,6 @@ namespace ProtoFiles.Tests
             Assert.Equal("08032800", Hex(sync));
             Assert.Equal(3, (int)Read<HPAFMainEnterSync>(Write(sync)).BattleState);
 
-            // AFUnit's comment says an unknown value may fail; protobuf-net 2.4.4 passes it through.
             var unit = Read<AFUnit>(Convert.FromHexString("1007"));
             Assert.Equal(7, (int)unit.State);
         }
