@@ -1,8 +1,8 @@
 namespace ProtoFiles
 {
   /// <summary>
-  /// Monthly card status reply. All three fields are required, so each is always written; a reply missing
-  /// one still reads, with that field's default.
+  /// Monthly card status reply. All three fields are required, so each is always written; a
+  /// reply missing one still reads, with that field's default.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"HPMonthCardInfoRet")]
   public class HPMonthCardInfoRet : global::ProtoBuf.IExtensible

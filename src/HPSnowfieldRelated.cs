@@ -63,8 +63,8 @@ namespace ProtoFiles {
         private int _mode = (int)0;
 
         /// <summary>
-        /// Required message field: serializing with this left null leaves it off the wire, so the reply
-        /// must always carry a cell.
+        /// Required message field: serializing with this left null leaves it off the wire, so the
+        /// reply must always carry a cell.
         /// </summary>
         [ProtoMember(1, IsRequired = true, Name=@"snowfieldCell", DataFormat = DataFormat.Default)]
         public SnowfieldCell snowfieldCell
