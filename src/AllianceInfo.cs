@@ -13,8 +13,8 @@ namespace ProtoFiles {
         /// The 0 initializers match DefaultValue(0), so a 0 value is not written and an absent
         /// field reads back as 0.
         /// </summary>
-        private int _AutoFight = (int)0;
-        private int _TotalVitality = (int)0;
+        private int _AutoFight = 0;
+        private int _TotalVitality = 0;
         private int _Id;
         private int _AllianceId;
         private int _PlayerId;
@@ -55,14 +55,14 @@ namespace ProtoFiles {
             set {_Postion = value;}
         }
         [ProtoMember(6, IsRequired = false, Name=@"AutoFight", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int AutoFight
         {
             get {return _AutoFight;}
             set {_AutoFight = value;}
         }
         [ProtoMember(7, IsRequired = false, Name=@"TotalVitality", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int TotalVitality
         {
             get {return _TotalVitality;}

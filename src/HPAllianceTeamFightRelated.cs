@@ -122,9 +122,9 @@ namespace ProtoFiles
 		/// reader that gets no field 1 keeps 1. Sending 1 yields an empty payload; sending 2 yields
 		/// the two bytes 0x08 0x02.
 		/// </summary>
-		private int _Version = (int)1;
+		private int _Version = 1;
 		[ProtoMember(1, IsRequired = false, Name=@"Version", DataFormat = DataFormat.TwosComplement)]
-		[DefaultValue((int)1)]
+		[DefaultValue(1)]
 		public int Version
 		{
 			get { return _Version; }
@@ -151,18 +151,18 @@ namespace ProtoFiles
 		/// The default 0 is never written, so a reader sees 0 both for an explicit 0 and for a
 		/// missing field.
 		/// </summary>
-		private int _SelfRank = (int)0;
+		private int _SelfRank = 0;
 		[ProtoMember(2, IsRequired = false, Name=@"SelfRank", DataFormat = DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int SelfRank
 		{
 			get { return _SelfRank; }
 			set { _SelfRank = value; }
 		}
 
-		private int _SelfTotalVitality = (int)0;
+		private int _SelfTotalVitality = 0;
 		[ProtoMember(3, IsRequired = false, Name=@"SelfTotalVitality", DataFormat = DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int SelfTotalVitality
 		{
 			get { return _SelfTotalVitality; }
@@ -256,18 +256,18 @@ namespace ProtoFiles
 		/// <summary>
 		/// Omitted when 0, so a missing field means no inspires counted.
 		/// </summary>
-		private int _SelfInspireNum = (int)0;
+		private int _SelfInspireNum = 0;
 		[ProtoMember(7, IsRequired = false, Name=@"SelfInspireNum", DataFormat = DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int SelfInspireNum
 		{
 			get { return _SelfInspireNum; }
 			set { _SelfInspireNum = value; }
 		}
 
-		private int _TotalSelfInspireNum = (int)0;
+		private int _TotalSelfInspireNum = 0;
 		[ProtoMember(8, IsRequired = false, Name=@"TotalSelfInspireNum", DataFormat = DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int TotalSelfInspireNum
 		{
 			get { return _TotalSelfInspireNum; }
@@ -337,9 +337,9 @@ namespace ProtoFiles
 		/// Same rule as the other Version field: a value of 1 is left off the wire and restored on
 		/// read.
 		/// </summary>
-		private int _Version = (int)1;
+		private int _Version = 1;
 		[ProtoMember(1, IsRequired = false, Name=@"Version", DataFormat = DataFormat.TwosComplement)]
-		[DefaultValue((int)1)]
+		[DefaultValue(1)]
 		public int Version
 		{
 			get { return _Version; }
@@ -446,18 +446,18 @@ namespace ProtoFiles
 		/// <summary>
 		/// Optional with default 0, so a request built without setting it sends no field 1.
 		/// </summary>
-		private int _RoleItemId = (int)0;
+		private int _RoleItemId = 0;
 		[ProtoMember(1, IsRequired = false, Name=@"RoleItemId", DataFormat = DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int RoleItemId
 		{
 			get { return _RoleItemId; }
 			set { _RoleItemId = value; }
 		}
 
-		private int _MercenaryId = (int)0;
+		private int _MercenaryId = 0;
 		[ProtoMember(2, IsRequired = false, Name=@"MercenaryId", DataFormat = DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int MercenaryId
 		{
 			get { return _MercenaryId; }

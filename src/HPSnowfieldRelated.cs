@@ -56,11 +56,11 @@ namespace ProtoFiles {
         /// Initialized to 0 so the field value matches its DefaultValue; protobuf-net skips writing
         /// a value equal to the default and leaves the field untouched on read.
         /// </summary>
-        private int _continueSearchLeftTime = (int)0;
+        private int _continueSearchLeftTime = 0;
 
-        private int _curStage = (int)0;
+        private int _curStage = 0;
 
-        private int _mode = (int)0;
+        private int _mode = 0;
 
         /// <summary>
         /// Required message field: serializing with this left null leaves it off the wire, so the
@@ -79,21 +79,21 @@ namespace ProtoFiles {
             set {_nextSearchCostPhyc = value;}
         }
         [ProtoMember(3, IsRequired = false, Name=@"continueSearchLeftTime", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int continueSearchLeftTime
         {
             get {return _continueSearchLeftTime;}
             set {_continueSearchLeftTime = value;}
         }
         [ProtoMember(4, IsRequired = false, Name=@"curStage", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int curStage
         {
             get {return _curStage;}
             set {_curStage = value;}
         }
         [ProtoMember(5, IsRequired = false, Name=@"mode", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int mode
         {
             get {return _mode;}
@@ -135,7 +135,7 @@ namespace ProtoFiles {
         private readonly List<SnowfieldCell> _snowfieldCell = new List<SnowfieldCell>();
         private int _mode;
         private int _nextSearchCostPhyc;
-        private int _continueSearchLeftTime = (int)0;
+        private int _continueSearchLeftTime = 0;
 
         [ProtoMember(1, IsRequired = true, Name=@"mode", DataFormat = DataFormat.TwosComplement)]
         public int mode
@@ -155,7 +155,7 @@ namespace ProtoFiles {
             set {_nextSearchCostPhyc = value;}
         }
         [ProtoMember(4, IsRequired = false, Name=@"continueSearchLeftTime", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int continueSearchLeftTime
         {
             get {return _continueSearchLeftTime;}

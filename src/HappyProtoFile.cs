@@ -303,9 +303,9 @@ namespace ProtoFiles
     /// DefaultValue stayed 1, a Version of 1 set by the sender would not be written and would be
     /// read back as 2.
     /// </summary>
-    private int _Version = (int)1;
+    private int _Version = 1;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"Version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)1)]
+    [global::System.ComponentModel.DefaultValue(1)]
     public int Version
     {
       get { return _Version; }
@@ -323,9 +323,9 @@ namespace ProtoFiles
     /// This is the same pairing as HPPushChatLuck.Version: the initializer 1 and DefaultValue 1
     /// must change together, or an unsent 1 turns into something else on read.
     /// </summary>
-    private int _Version = (int)1;
+    private int _Version = 1;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"Version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)1)]
+    [global::System.ComponentModel.DefaultValue(1)]
     public int Version
     {
       get { return _Version; }
