@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using ProtoBuf;
 namespace ProtoFiles {
-  #region Messages
   /// <summary>
   /// Requests lineup info, either the player's own or another player's.
   /// </summary>
@@ -39,7 +38,6 @@ namespace ProtoFiles {
       get { return _ViewIdentify; }
       set { _ViewIdentify = value; }
       }
-  #endregion
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using ProtoBuf;
 namespace ProtoFiles {
-  #region Messages
   /// <summary>
   /// Places a bet on one competitor for a stage; there is no battle id field, unlike the reply.
   /// </summary>
@@ -34,7 +33,6 @@ namespace ProtoFiles {
       get { return _BetPlayer; }
       set { _BetPlayer = value; }
       }
-  #endregion
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }

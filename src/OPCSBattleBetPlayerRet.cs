@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using ProtoBuf;
 namespace ProtoFiles {
-  #region Messages
   /// <summary>
   /// Result of a bet, echoing stage and target.
   /// </summary>
@@ -53,7 +52,6 @@ namespace ProtoFiles {
       get { return _BetPlayer; }
       set { _BetPlayer = value; }
       }
-  #endregion
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using ProtoBuf;
 namespace ProtoFiles {
-  #region Messages
   /// <summary>
   /// Request from a player to collect the bet award for one stage of a battle. Field numbers and
   /// names are the wire contract, so renumbering breaks peers still using the old layout.
@@ -39,7 +38,6 @@ namespace ProtoFiles {
         get { return _BetStage; }
         set { _BetStage = value; }
       }
-  #endregion
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }

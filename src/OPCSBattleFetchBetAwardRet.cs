@@ -1,6 +1,5 @@
 using ProtoBuf;
 namespace ProtoFiles {
-  #region Messages
   /// <summary>
   /// Reply to a bet award fetch, echoing the player, battle and stage so the caller can match it to
   /// its request.
@@ -61,7 +60,6 @@ namespace ProtoFiles {
         get { return _AwardState; }
         set { _AwardState = value; }
       }
-  #endregion
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using ProtoBuf;
 namespace ProtoFiles {
-  #region Messages
   /// <summary>
   /// Requests the calling player's own matches in a battle.
   /// </summary>
@@ -27,7 +26,6 @@ namespace ProtoFiles {
         get { return _BattleId; }
         set { _BattleId = value; }
       }
-  #endregion
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }

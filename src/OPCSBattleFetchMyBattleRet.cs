@@ -1,7 +1,6 @@
 using ProtoBuf;
 using System.Collections.Generic;
 namespace ProtoFiles {
-  #region Messages
   /// <summary>
   /// The player's own matches plus knockout progress for the Ls and Cs brackets.
   /// </summary>
@@ -85,7 +84,6 @@ namespace ProtoFiles {
         get { return _CsGoingGroup; }
         set { _CsGoingGroup = value; }
       }
-  #endregion
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }

@@ -1,6 +1,5 @@
 using ProtoBuf;
 namespace ProtoFiles {
-  #region Messages
   /// <summary>
   /// Notice of a bet award draw result for one player, battle and stage.
   /// </summary>
@@ -42,7 +41,6 @@ namespace ProtoFiles {
         get { return _DrawSucc; }
         set { _DrawSucc = value; }
       }
-  #endregion
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }

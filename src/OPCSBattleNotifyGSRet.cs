@@ -1,6 +1,5 @@
 using ProtoBuf;
 namespace ProtoFiles {
-  #region Messages
   /// <summary>
   /// Server's reply to a notification, reporting whether it was sent for the battle and stage.
   /// </summary>
@@ -43,7 +42,6 @@ namespace ProtoFiles {
         get { return _SendSucc; }
         set { _SendSucc = value; }
       }
-  #endregion
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }

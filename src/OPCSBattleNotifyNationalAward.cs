@@ -1,6 +1,5 @@
 using ProtoBuf;
 namespace ProtoFiles {
-  #region Messages
   /// <summary>
   /// Announces the championship award for a battle, naming the champion.
   /// </summary>
@@ -25,7 +24,6 @@ namespace ProtoFiles {
       get { return _ChampionIdentify; }
       set { _ChampionIdentify = value; }
       }
-  #endregion
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }

@@ -1,7 +1,6 @@
 using ProtoBuf;
 using System.Collections.Generic;
 namespace ProtoFiles {
-  #region Messages
   /// <summary>
   /// Announces a participation award for a stage to a list of players.
   /// </summary>
@@ -33,7 +32,6 @@ namespace ProtoFiles {
       public List<string> PlayersIdentify {
         get { return _PlayersIdentify; }
       }
-  #endregion
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }

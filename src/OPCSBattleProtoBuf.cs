@@ -696,5 +696,3 @@ namespace ProtoFiles {
   }
   
 }
-
-#pragma warning restore 1591

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using ProtoBuf;
 namespace ProtoFiles {
-  #region Messages
   /// <summary>
   /// Request for the standings of one stage of a battle.
   /// </summary>
@@ -38,7 +37,6 @@ namespace ProtoFiles {
         get { return _BattleStage; }
         set { _BattleStage = value; }
       }
-  #endregion
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using ProtoBuf;
 using System.Collections.Generic;
 namespace ProtoFiles {
-  #region Messages
   /// <summary>
   /// Stage standings reply: winners and losers of the stage plus the player the requester bet on.
   /// </summary>
@@ -63,7 +62,6 @@ namespace ProtoFiles {
       get { return _BetPlayer; }
       set { _BetPlayer = value; }
       }
-  #endregion
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using ProtoBuf;
 namespace ProtoFiles {
-  #region Messages
   /// <summary>
   /// Asks for the result of one match, named by its identify string.
   /// </summary>
@@ -27,7 +26,6 @@ namespace ProtoFiles {
       get { return _VsIdentify; }
       set { _VsIdentify = value; }
       }
-  #endregion
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }

@@ -1,7 +1,6 @@
 using ProtoBuf;
 using System.Collections.Generic;
 namespace ProtoFiles {
-  #region Messages
   /// <summary>
   /// Match result reply keyed by the same identify as the request.
   /// </summary>
@@ -43,7 +42,6 @@ namespace ProtoFiles {
         get { return _WinnerId; }
       }
     
-  #endregion
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using ProtoBuf;
 namespace ProtoFiles {
-  #region Messages
   /// <summary>
   /// Requests a replay of one turn of a match.
   /// </summary>
@@ -35,7 +34,6 @@ namespace ProtoFiles {
         get { return _TurnIndex; }
         set { _TurnIndex = value; }
       }
-  #endregion
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
