@@ -43,7 +43,7 @@ namespace ProtoFiles
 		}
 		
 		/// <summary>
-		/// The shown code gives no meaning for Status values. Any value is written, including zero.
+		/// These messages give Status values no meaning. Any value is written, including zero.
 		/// </summary>
 		private int _Status;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"Status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
